@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -75,7 +76,7 @@ namespace GetToken
           
             // Values are inserted unencoded; a value containing "&" or "=" would split into extra
             // fields.
-            String returnParam = string.Format("https://mabna.shaparak.ir:8081/V1/PeymentApi/GetToken?Amount={0}&CallbackUrl={1}&InvoiceId={2}&Payload={3}&TerminalId={4}",
+            String returnParam = string.Format(ConfigurationManager.AppSettings["GetTokenUrl"] + "?Amount={0}&CallbackUrl={1}&InvoiceId={2}&Payload={3}&TerminalId={4}",
              1000, "127.0.0.1", 123223, "333", "YOUR_TERMINAL_ID");
 
             lblToken.Text= PostMethod(returnParam);
