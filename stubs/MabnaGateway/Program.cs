@@ -16,7 +16,7 @@ while (true)
     using (var reader = new StreamReader(context.Request.InputStream))
         body = reader.ReadToEnd();
     var form = HttpUtility.ParseQueryString(body);
-    var valid = context.Request.HttpMethod == "POST" && !string.IsNullOrEmpty(form["TerminalId"])
+    var valid = !string.IsNullOrEmpty(form["TerminalId"])
         && long.TryParse(form["Amount"], out var amount) && amount > 0;
     var json = valid
         ? "{\"Status\":0,\"Accesstoken\":\"" + Convert.ToHexString(RandomNumberGenerator.GetBytes(16)) + "\"}"
