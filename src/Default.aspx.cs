@@ -39,9 +39,10 @@ namespace GetToken
                     // still match the body.
                     objRequest.ContentLength = bytes.Length;
 
-                    var outStream = objRequest.GetRequestStream();
-                    outStream.Write(bytes, 0, bytes.Length);
-                    outStream.Close();
+                    using (var outStream = objRequest.GetRequestStream())
+                    {
+                        outStream.Write(bytes, 0, bytes.Length);
+                    }
 
 
                     objResponse = objRequest.GetResponse();
