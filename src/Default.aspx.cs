@@ -77,10 +77,10 @@ namespace GetToken
           
             // Values are inserted unencoded; a value containing "&" or "=" would split into extra
             // fields.
-            String returnParam = string.Format(ConfigurationManager.AppSettings["GetTokenUrl"] + "?Amount={0}&CallbackUrl={1}&InvoiceId={2}&Payload={3}&TerminalId={4}",
+            String url = string.Format(ConfigurationManager.AppSettings["GetTokenUrl"] + "?Amount={0}&CallbackUrl={1}&InvoiceId={2}&Payload={3}&TerminalId={4}",
              1000, "127.0.0.1", 123223, "333", "YOUR_TERMINAL_ID");
 
-            lblToken.Text= PostMethod(returnParam);
+            lblToken.Text= PostMethod(url);
         }
     }
 }
